@@ -162,6 +162,8 @@ namespace FENLEVIA.UserClient
                 }
 
                 Application.Run(new LoginForm());
+                // 登录窗口未登录即关闭：日志线程为前台线程，需结束进程
+                System.Environment.Exit(0);
             }
         }
 
