@@ -114,6 +114,7 @@ namespace FENLEVIA.UserClient
             this.Name = "LoginForm";
             this.StartPosition = System.Windows.Forms.FormStartPosition.CenterScreen;
             this.Text = "易码客户端登录";
+            this.Shown += new System.EventHandler(this.LoginForm_Shown);
             this.statusStrip1.ResumeLayout(false);
             this.statusStrip1.PerformLayout();
             this.ResumeLayout(false);

@@ -34,6 +34,13 @@ namespace FENLEVIA.UserClient
                     MessageBox.Show((string)obj);
                     LoginButton.Enabled = true;
                 }
+                else if (logType == "Update")
+                {
+                    // 发现新版本：启动更新程序并退出
+                    MessageBox.Show("发现新版本，即将启动更新程序！");
+                    System.Diagnostics.Process.Start(System.IO.Path.Combine(Application.StartupPath, "Update.exe"));
+                    System.Environment.Exit(0);
+                }
                 else if (logType == "Login")
                 {
                     // 登录成功，隐藏登录窗口并打开主窗口
@@ -52,6 +59,22 @@ namespace FENLEVIA.UserClient
                     }
                 }
             }
+        }
+
+        private void LoginForm_Shown(object sender, EventArgs e)
+        {
+            System.Threading.Thread t = new System.Threading.Thread(CheckVersion);
+            t.Start();
+        }
+
+        /// <summary>
+        /// 检查新版本
+        /// </summary>
+        private void CheckVersion()
+        {
+            string msg = string.Empty;
+            if (Program.HttpAPI.CheckVersion(out msg))
+                FormDelegateFun("Update", null);
         }
 
         private void LoginButton_Click(object sender, EventArgs e)

@@ -27,8 +27,14 @@ namespace FENLEVIA.UserClient
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // The install folder goes on drive D when one exists, otherwise on C.
-            if (!CheckDiskD())
+            // The install folder goes on drive D when one exists, otherwise on C. A Unix host has
+            // neither drive letters nor WMI: there it is OBLATECClient in the home folder, written
+            // with the trailing backslash like the Windows ones.
+            if (Environment.OSVersion.Platform == PlatformID.Unix)
+            {
+                SetupPath = Path.Combine(Environment.GetFolderPath(Environment.SpecialFolder.UserProfile), "OBLATECClient") + "\\";
+            }
+            else if (!CheckDiskD())
             {
                 SetupPath = @"C:\OBLATECClient\";
             }
@@ -48,7 +54,9 @@ namespace FENLEVIA.UserClient
                     }
 
                     if (!Directory.Exists(SetupPath)) Directory.CreateDirectory(SetupPath);
-                    string filePath = SetupPath + AppName + ".exe";
+                    // Path.Combine gives the same path on Windows; on a Unix host the copy's path must
+                    // use '/', as Mono takes the copy's folder from it.
+                    string filePath = Path.Combine(SetupPath.TrimEnd('\\'), AppName + ".exe");
                     // Overwriting replaces any copy installed earlier.
                     File.Copy(Application.ExecutablePath, filePath, true);
                     if (MessageBox.Show("易码客户端安装成功！是否马上启动？", "易码客户端", MessageBoxButtons.YesNo) == DialogResult.Yes)
@@ -161,6 +169,7 @@ namespace FENLEVIA.UserClient
                     break;
                 }
 
+                Log.log_init();
                 Application.Run(new LoginForm());
                 // 登录窗口未登录即关闭：日志线程为前台线程，需结束进程
                 System.Environment.Exit(0);

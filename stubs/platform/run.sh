@@ -1,0 +1,18 @@
+#!/usr/bin/env bash
+# run.sh CMD...: runs CMD against the platform stand-in. Starts platform_server.py, waits until it
+# answers, runs CMD with http_proxy pointing at it (so the client's addresses stay as they are),
+# stubs/bin first on PATH and MONO_IOMAP=all, then stops the stand-in and exits with CMD's status.
+# Build and restore before it: with http_proxy set, a restore would go to the stand-in.
+here=$(cd "$(dirname "$0")" && pwd)
+export PLATFORM_PORT=${PLATFORM_PORT:-18088}
+python3 "$here/platform_server.py" &
+pid=$!
+trap 'kill $pid 2>/dev/null' EXIT
+for _ in $(seq 100); do
+  (exec 3<>"/dev/tcp/127.0.0.1/$PLATFORM_PORT") 2>/dev/null && break
+  sleep 0.1
+done
+export http_proxy=http://127.0.0.1:$PLATFORM_PORT HTTP_PROXY=http://127.0.0.1:$PLATFORM_PORT
+export no_proxy= NO_PROXY=
+export PATH="$here/../bin:$PATH" MONO_IOMAP=all
+"$@"
