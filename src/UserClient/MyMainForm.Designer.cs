@@ -936,6 +936,7 @@ namespace FENLEVIA.UserClient
             this.label17.TabIndex = 137;
             this.label17.Text = "API对接的大客户，请联系平台客服开通VIP通道。";
             this.label17.TextAlign = System.Drawing.ContentAlignment.MiddleLeft;
+            this.label17.Click += new System.EventHandler(this.APILinkLabel_Click);
             // 
             // NotReleaseBox
             // 

@@ -28,9 +28,10 @@ state = {}
 def reset():
     with open(os.path.join(HERE, 'seed.json'), encoding='utf-8') as f:
         seed = json.load(f)
+    tokens = state.get('tokens', {})  # sessions outlive a reset
     state.clear()
     state.update(copy.deepcopy(seed))
-    state.update(tokens={}, held={}, inbox={}, sends={}, offline=set(), ignored=set(),
+    state.update(tokens=tokens, held={}, inbox={}, sends={}, offline=set(), ignored=set(),
                  paid={}, used=set(), links={}, joined={})
 
 

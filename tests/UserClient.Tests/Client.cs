@@ -81,9 +81,17 @@ namespace UserClient.Tests
             return type.GetMethod(name, Any).Invoke(target is Type ? null : target, args);
         }
 
+        /// <summary>Runs on the UI thread and waits; a call that blocks there (a message box) fails the test.</summary>
         public static void Ui(Action action, Control on = null)
         {
-            (on ?? Main).Invoke(action);
+            if (!(on ?? Main).InvokeRequired)
+            {
+                action();
+                return;
+            }
+            var call = (on ?? Main).BeginInvoke(action);
+            if (!call.AsyncWaitHandle.WaitOne(60000)) throw new TimeoutException("the UI thread is blocked");
+            (on ?? Main).EndInvoke(call);
         }
 
         public static T Ui<T>(Func<T> func)
@@ -100,7 +108,7 @@ namespace UserClient.Tests
             bool ok = false;
             while (!ok && DateTime.Now < end)
             {
-                (on ?? Main).Invoke((Action)(() => { ok = condition(); }));
+                Ui(() => { ok = condition(); }, on);
                 if (!ok) Thread.Sleep(200);
             }
             Assert.True(ok, "condition not met in time");
@@ -115,6 +123,14 @@ namespace UserClient.Tests
             Main.BeginInvoke((Action)box.Close);
             Until(() => !Application.OpenForms.Cast<Form>().Contains(box));
             return text;
+        }
+
+        /// <summary>Fills a dialog's box, presses its button and returns the message it shows.</summary>
+        public static string Submit(Form dialog, string box, string text, string handler)
+        {
+            Ui(() => Field<TextBox>(dialog, box).Text = text);
+            Post(dialog, handler, null, EventArgs.Empty);
+            return TakeMessage();
         }
 
         /// <summary>Shows a dialog of the program on the UI thread, as its button does.</summary>

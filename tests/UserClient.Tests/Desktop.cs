@@ -8,9 +8,27 @@ using Xunit;
 
 namespace UserClient.Tests
 {
+    /// <summary>An X display of the started programs' own, apart from the test client's windows.</summary>
+    public class Display : IDisposable
+    {
+        public static string Name;
+        readonly Process xvfb;
+
+        public Display()
+        {
+            xvfb = Process.Start(new ProcessStartInfo("Xvfb", "-displayfd 1 -nolisten tcp -screen 0 1280x1024x24") { UseShellExecute = false, RedirectStandardOutput = true });
+            Name = ":" + xvfb.StandardOutput.ReadLine().Trim();
+        }
+
+        public void Dispose()
+        {
+            xvfb.Kill();
+        }
+    }
+
     /// <summary>
     /// Runs UserClient.exe as a user does, in a home folder of its own, and works its windows on
-    /// the X display: xdotool finds windows and types; a close is the window manager's
+    /// its display: xdotool finds windows and types; a close is the window manager's
     /// WM_DELETE_WINDOW message, sent through libX11 (Xvfb runs no window manager).
     /// </summary>
     class Desktop : IDisposable
@@ -27,6 +45,7 @@ namespace UserClient.Tests
         {
             var info = new ProcessStartInfo("mono", "\"" + exe + "\"") { UseShellExecute = false, WorkingDirectory = Home };
             info.EnvironmentVariables["HOME"] = Home;
+            info.EnvironmentVariables["DISPLAY"] = Display.Name;
             return Process.Start(info);
         }
 
@@ -40,7 +59,9 @@ namespace UserClient.Tests
 
         static string Xdotool(string args)
         {
-            var p = Process.Start(new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true });
+            var info = new ProcessStartInfo("xdotool", args) { UseShellExecute = false, RedirectStandardOutput = true, RedirectStandardError = true };
+            info.EnvironmentVariables["DISPLAY"] = Display.Name;
+            var p = Process.Start(info);
             string output = p.StandardOutput.ReadToEnd();
             p.WaitForExit();
             return output;
@@ -66,6 +87,11 @@ namespace UserClient.Tests
                 Xdotool(key.Length > 1 && char.IsUpper(key[0]) ? "key " + key : "type " + key);
         }
 
+        public static void Click(string window)
+        {
+            Xdotool("mousemove --window " + window + " 5 5 click 1");
+        }
+
         public static void WaitFor(Func<bool> condition, int seconds = 40)
         {
             var end = DateTime.Now.AddSeconds(seconds);
@@ -76,7 +102,7 @@ namespace UserClient.Tests
         /// <summary>Closes a window as its close button does.</summary>
         public static void Close(string window)
         {
-            IntPtr display = XOpenDisplay(IntPtr.Zero);
+            IntPtr display = XOpenDisplay(Display.Name);
             var e = new XClientMessageEvent { type = 33, window = new IntPtr(long.Parse(window)), format = 32 };
             e.message_type = XInternAtom(display, "WM_PROTOCOLS", false);
             e.l0 = XInternAtom(display, "WM_DELETE_WINDOW", false);
@@ -97,7 +123,7 @@ namespace UserClient.Tests
             public IntPtr l0, l1, l2, l3, l4;
         }
 
-        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(IntPtr name);
+        [DllImport("libX11.so.6")] static extern IntPtr XOpenDisplay(string name);
         [DllImport("libX11.so.6")] static extern IntPtr XInternAtom(IntPtr display, string name, bool onlyIfExists);
         [DllImport("libX11.so.6")] static extern int XSendEvent(IntPtr display, IntPtr window, bool propagate, IntPtr mask, ref XClientMessageEvent e);
         [DllImport("libX11.so.6")] static extern int XCloseDisplay(IntPtr display);

@@ -4,8 +4,8 @@ using Xunit;
 
 namespace UserClient.Tests
 {
-    /// <summary>Jobs 1, 2, 4 and 19: the program started as a user starts it.</summary>
-    public class StartTests
+    /// <summary>Jobs 1, 2, 3, 4, 18 and 19: the program started as a user starts it.</summary>
+    public class StartTests : IClassFixture<Display>
     {
         static readonly string[] HelperFiles = { "Update.exe", "ICSharpCode.SharpZipLib.dll", "Interop.IWshRuntimeLibrary.dll", "Newtonsoft.Json.dll", "area.txt" };
 
@@ -31,7 +31,7 @@ namespace UserClient.Tests
         }
 
         [Fact]
-        public void Start_LogsIn_DeletesALeftoverUpdate_AndClosingTheMainWindowEndsTheProcess()
+        public void Start_LogsIn_DeletesALeftoverUpdate_LogsStatusLines_AndClosingEndsTheProcess()
         {
             using (var desktop = new Desktop())
             {
@@ -42,6 +42,11 @@ namespace UserClient.Tests
                 Desktop.Type(Desktop.WaitWindow("易码客户端登录"), "test", "Tab", "test123", "Return");
                 string main = Desktop.WaitWindow("示例短信平台 - 客户端 v." + FENLEVIA.UserClient.UserAPI.Version);
                 Assert.False(File.Exists(zip));
+
+                // 查询项目 writes its status line to the day's log in the working folder too.
+                Desktop.Click(Desktop.WaitWindow("查询项目"));
+                string log = Path.Combine(desktop.Home, "log", System.DateTime.Now.ToString("yyyyMMdd") + ".txt");
+                Desktop.WaitFor(() => File.Exists(log) && File.ReadAllText(log).Contains("正在加载项目列表..."));
 
                 Desktop.Close(main);
                 Assert.True(client.WaitForExit(20000));
