@@ -12,6 +12,7 @@ for _ in $(seq 100); do
   (exec 3<>"/dev/tcp/127.0.0.1/$PLATFORM_PORT") 2>/dev/null && break
   sleep 0.1
 done
+kill -0 $pid 2>/dev/null || { echo "run.sh: the platform stand-in did not start" >&2; exit 1; }
 export http_proxy=http://127.0.0.1:$PLATFORM_PORT HTTP_PROXY=http://127.0.0.1:$PLATFORM_PORT
 export no_proxy= NO_PROXY=
 export PATH="$here/../bin:$PATH" MONO_IOMAP=all

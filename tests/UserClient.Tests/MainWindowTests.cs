@@ -12,7 +12,8 @@ using static UserClient.Tests.Client;
 namespace UserClient.Tests
 {
     /// <summary>Jobs 5 to 18 in the main window of the logged-in client.</summary>
-    public class MainWindowTests : IClassFixture<ClientShutdown>
+    [Collection("Client")]
+    public class MainWindowTests
     {
         const int Taobao = 1001, JD = 1002, Sender = 1003, BadRegex = 1004;
 
@@ -457,13 +458,23 @@ namespace UserClient.Tests
         }
     }
 
-    /// <summary>Stops the main window's polling threads and the log writer when the tests end.</summary>
+    [CollectionDefinition("Client")]
+    public class ClientCollection : ICollectionFixture<ClientShutdown>
+    {
+    }
+
+    /// <summary>
+    /// When all tests have run: stops the main window's polling threads and the log writer. Should
+    /// a worker of the client still hold the test host open half a minute later (Mono's forms
+    /// sometimes leave one waiting on the UI thread), the host is ended.
+    /// </summary>
     public class ClientShutdown : IDisposable
     {
         public void Dispose()
         {
             MyMainForm.isRun = false;
             FENLEVIA.Common.LogHelper.Record = false;
+            new System.Threading.Thread(() => { System.Threading.Thread.Sleep(30000); Environment.Exit(0); }) { IsBackground = true }.Start();
         }
     }
 }

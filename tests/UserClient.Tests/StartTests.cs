@@ -5,6 +5,7 @@ using Xunit;
 namespace UserClient.Tests
 {
     /// <summary>Jobs 1, 2, 3, 4, 18 and 19: the program started as a user starts it.</summary>
+    [Collection("Client")]
     public class StartTests : IClassFixture<Display>
     {
         static readonly string[] HelperFiles = { "Update.exe", "ICSharpCode.SharpZipLib.dll", "Interop.IWshRuntimeLibrary.dll", "Newtonsoft.Json.dll", "area.txt" };
