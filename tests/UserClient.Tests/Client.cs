@@ -20,7 +20,7 @@ namespace UserClient.Tests
     static class Client
     {
         static readonly Lazy<MyMainForm> main = new Lazy<MyMainForm>(Start);
-        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance | BindingFlags.Static;
+        const BindingFlags Any = BindingFlags.Public | BindingFlags.NonPublic | BindingFlags.Instance;
 
         public static MyMainForm Main { get { return main.Value; } }
 
@@ -57,8 +57,7 @@ namespace UserClient.Tests
 
         public static T Field<T>(object target, string name)
         {
-            var type = target as Type ?? target.GetType();
-            return (T)type.GetField(name, Any).GetValue(target is Type ? null : target);
+            return (T)target.GetType().GetField(name, Any).GetValue(target);
         }
 
         /// <summary>Runs a form's private method on the UI thread and waits for it.</summary>
@@ -77,8 +76,7 @@ namespace UserClient.Tests
 
         static object Invoke(object target, string name, object[] args)
         {
-            var type = target as Type ?? target.GetType();
-            return type.GetMethod(name, Any).Invoke(target is Type ? null : target, args);
+            return target.GetType().GetMethod(name, Any).Invoke(target, args);
         }
 
         /// <summary>Runs on the UI thread and waits; a call that blocks there (a message box) fails the test.</summary>
