@@ -292,10 +292,6 @@ def control(name, q):
     return 200, 'ok'
 
 
-def page(title):
-    return '<html><head><meta charset="utf-8"><title>%s</title></head><body><h1>%s</h1></body></html>' % (title, title)
-
-
 class Handler(BaseHTTPRequestHandler):
     def do_GET(self):
         url = urlsplit(self.path)
@@ -312,8 +308,9 @@ class Handler(BaseHTTPRequestHandler):
                     body = f.read()
             elif url.path == '/Update/UserClientVer':
                 body = 'ver:' + state['Version']
-            elif url.path in ('/Notice.aspx', '/User/Default.aspx', '/UserAPI.aspx'):
-                ctype, body = 'text/html; charset=utf-8', page({'/Notice.aspx': '平台公告', '/UserAPI.aspx': 'API接入'}.get(url.path, '用户中心'))
+            elif url.path == '/Notice.aspx':
+                ctype = 'text/html; charset=utf-8'
+                body = '<html><head><meta charset="utf-8"><title>平台公告</title></head><body><h1>平台公告</h1></body></html>'
             else:
                 status, body = 404, 'not found: ' + host + url.path
         data = body.encode('utf-8')
