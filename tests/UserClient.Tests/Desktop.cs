@@ -67,13 +67,13 @@ namespace UserClient.Tests
             return output;
         }
 
-        /// <summary>Waits for a window with this title and returns its id.</summary>
+        /// <summary>Waits for a shown window with this title and returns its id.</summary>
         public static string WaitWindow(string title, int seconds = 40)
         {
             var end = DateTime.Now.AddSeconds(seconds);
             while (DateTime.Now < end)
             {
-                foreach (string id in Xdotool("search --name .").Split('\n').Where(s => s != ""))
+                foreach (string id in Xdotool("search --onlyvisible --name .").Split('\n').Where(s => s != ""))
                     if (Xdotool("getwindowname " + id).Trim() == title) return id;
                 Thread.Sleep(300);
             }
