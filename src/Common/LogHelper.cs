@@ -42,12 +42,12 @@ namespace FENLEVIA.Common
                 }
             }
             catch {
-                // With Record false, the writer loop exits at once, while WriteLog still queues
-                // messages.
+                // With Record false, the writer loop exits at once and WriteLog queues nothing.
                 Record = false;
             }
 
             Thread thread = new Thread(WriteLogToFile);
+            thread.IsBackground = true;     //后台线程，不阻止进程退出
             thread.Start();
         }
 
@@ -63,7 +63,7 @@ namespace FENLEVIA.Common
                 // thread.
                 lock (LogQueue)
                 {
-                    LogQueue.Enqueue(log);
+                    if (Record) LogQueue.Enqueue(log);
                 }
             }
             catch { }
@@ -72,13 +72,14 @@ namespace FENLEVIA.Common
         //写日志线程
         private static void WriteLogToFile()
         {
+            // Text not yet written; a batch whose write fails stays here and goes with the next pass.
+            StringBuilder stb = new StringBuilder();
             while (Record)
             {
                 try
                 {
                     //text:保存日志的路径
                     string text = string.Format("{0}{1}.log", LogFilePath, DateTime.Now.ToString("yyyy_MM_dd"));
-                    StringBuilder stb = new StringBuilder();
 
                     //出队
                     lock (LogQueue)
@@ -96,6 +97,7 @@ namespace FENLEVIA.Common
                     // When the queue is empty this appends an empty string, which still creates
                     // the day's file.
                     File.AppendAllText(text, stb.ToString());
+                    stb.Clear();
                 }
                 catch (Exception ex)
                 {
