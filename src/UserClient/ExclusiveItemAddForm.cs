@@ -23,8 +23,8 @@ namespace FENLEVIA.UserClient
 
 
 		/// <summary>
-		/// _key is written on the UI thread by the button handler and read by the worker thread.
-		/// Each click overwrites it before a new worker starts.
+		/// _key is written on the UI thread by the button handler. Each worker gets the key of its
+		/// own click as its start value, so a later click does not change it.
 		/// </summary>
 		private int _key = 0;
 		private System.ComponentModel.IContainer components = null;
@@ -89,16 +89,16 @@ namespace FENLEVIA.UserClient
 
 			// The network call runs off the UI thread so the dialog keeps responding while it
 			// waits.
-			new Thread(new ThreadStart(ExclusiveItemAdd)).Start();
+			new Thread(new ParameterizedThreadStart(ExclusiveItemAdd)).Start(_key);
 			return;
 		}
 
-		private void ExclusiveItemAdd()
+		private void ExclusiveItemAdd(object key)
 		{
 			this.FormDelegateFun(string.Empty, "正在接入平台通道...");
 
 			string responseText = string.Empty;
-			if (Program.HttpAPI.ExclusiveItem_Join(_key, out responseText))
+			if (Program.HttpAPI.ExclusiveItem_Join((int)key, out responseText))
 			{
 				// The refresh starts before the message box because Invoke blocks this worker
 				// until the box is dismissed.

@@ -28,6 +28,7 @@ namespace FENLEVIA.UserClient
                 Directory.CreateDirectory(program_path);
             }
             Thread log_thread = new Thread(log_loop);             //启动日志线程
+            log_thread.IsBackground = true;                       //后台线程，不阻止进程退出
             log_thread.Start();
         }
         /// <summary>
@@ -36,6 +37,7 @@ namespace FENLEVIA.UserClient
         private static void log_loop()
         {
             string file_name = "";
+            string str_log = "";    //未写入文件的日志，写入失败时留到下次
             log_write("日志记录启动!");
             while (true)
             {
@@ -46,18 +48,18 @@ namespace FENLEVIA.UserClient
                 try
                 {
                     file_name = program_path + DateTime.Now.ToString("yyyyMMdd") + ".txt";
-                    string str_log = "";
-                    StreamWriter file_writer = new StreamWriter(file_name, true);
-                    while (log_queue.Count > 0)
+                    using (StreamWriter file_writer = new StreamWriter(file_name, true))
                     {
-                        lock (o_log_lock)
+                        while (log_queue.Count > 0)
                         {
-                            str_log += log_queue.Dequeue();
+                            lock (o_log_lock)
+                            {
+                                str_log += log_queue.Dequeue();
+                            }
                         }
+                        file_writer.Write(str_log);
                     }
-                    file_writer.Write(str_log);
-                    file_writer.Close();
-                    file_writer.Dispose();
+                    str_log = "";
                 }
                 catch (Exception ex)
                 {

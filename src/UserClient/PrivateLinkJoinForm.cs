@@ -56,14 +56,14 @@ namespace FENLEVIA.UserClient
                 return;
             }
             System.Threading.Thread t = new System.Threading.Thread(PrivateLinkAdd);
-            t.Start();
+            t.Start(_key);
         }
 
-        private void PrivateLinkAdd()
+        private void PrivateLinkAdd(object key)
         {
             FormDelegateFun(string.Empty, "正在接入专属对接...");
             string msg = string.Empty;
-            if (Program.HttpAPI.PrivateLink_Join(_key, out msg))
+            if (Program.HttpAPI.PrivateLink_Join((string)key, out msg))
             {
                 System.Threading.Thread t = new System.Threading.Thread(MyMainForm.myMainForm.PrivateLinkRefresh);
                 t.Start();

@@ -27,7 +27,7 @@ namespace FENLEVIA.UserClient
             Application.EnableVisualStyles();
             Application.SetCompatibleTextRenderingDefault(false);
 
-            // The install folder goes on drive D when one exists, otherwise on C. A Unix host has
+            // The install folder goes on local disk D when one exists, otherwise on C. A Unix host has
             // neither drive letters nor WMI: there it is OBLATECClient in the home folder, written
             // with the trailing backslash like the Windows ones.
             if (Environment.OSVersion.Platform == PlatformID.Unix)
@@ -45,9 +45,9 @@ namespace FENLEVIA.UserClient
                 try
                 {
                     System.Diagnostics.Process[] thisProcess0 = System.Diagnostics.Process.GetProcessesByName(AppName);
-                    // The list includes this process, so more than one entry means another copy
-                    // named UserClient is already running.
-                    if (thisProcess0.Length > 1)
+                    // The list includes this process only when it runs under the name UserClient, so
+                    // any further entry means another copy named UserClient is already running.
+                    if (thisProcess0.Length > (System.Diagnostics.Process.GetCurrentProcess().ProcessName == AppName ? 1 : 0))
                     {
                         MessageBox.Show("易码客户端正在运行！请先关闭。");
                         return;
@@ -171,8 +171,6 @@ namespace FENLEVIA.UserClient
 
                 Log.log_init();
                 Application.Run(new LoginForm());
-                // 登录窗口未登录即关闭：日志线程为前台线程，需结束进程
-                System.Environment.Exit(0);
             }
         }
 
@@ -189,7 +187,7 @@ namespace FENLEVIA.UserClient
                 // The target is UserClient.exe, matching AppName and the file name used by the
                 // install step.
                 shortcut.TargetPath = Application.StartupPath + "\\UserClient.exe";
-                shortcut.WorkingDirectory = Environment.CurrentDirectory;
+                shortcut.WorkingDirectory = Application.StartupPath;
                 shortcut.WindowStyle = 1;
                 shortcut.Description = "易码短信平台";
                 shortcut.IconLocation = Application.ExecutablePath;
@@ -199,7 +197,8 @@ namespace FENLEVIA.UserClient
 
         private static bool CheckDiskD()
         {
-            SelectQuery sq = new SelectQuery("select * from win32_logicaldisk");
+            // DriveType 3 is a local disk: an optical or removable drive D is not an install location.
+            SelectQuery sq = new SelectQuery("select * from win32_logicaldisk where DriveType = 3");
             ManagementObjectSearcher searcher = new ManagementObjectSearcher(sq);
             foreach (ManagementObject disk in searcher.Get())
             {

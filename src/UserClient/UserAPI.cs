@@ -130,7 +130,7 @@ namespace FENLEVIA.UserClient
             {
                 try
                 {
-                    DotNet4.Utilities.HttpResult result = DoGet(string.Format("action=login&username={0}&password={1}&client=1", username, password));
+                    DotNet4.Utilities.HttpResult result = DoGet(string.Format("action=login&username={0}&password={1}&client=1", System.Web.HttpUtility.UrlEncode(username), System.Web.HttpUtility.UrlEncode(password)));
                     if (result.StatusCode == HttpStatusCode.OK)
                     {
                         if (result.Html.Trim().ToLower().IndexOf("success|") == 0)
@@ -228,7 +228,7 @@ namespace FENLEVIA.UserClient
         public bool Payment(string orderid, out string msg)
         {
             msg = string.Empty;
-            DotNet4.Utilities.HttpResult result = DoGet(string.Format("action=Payment&orderid={0}", orderid));
+            DotNet4.Utilities.HttpResult result = DoGet(string.Format("action=Payment&orderid={0}", System.Web.HttpUtility.UrlEncode(orderid)));
             if (result.StatusCode == HttpStatusCode.OK)
             {
                 if (result.Html.Trim().ToLower().Equals("success")) return true;
@@ -397,7 +397,7 @@ namespace FENLEVIA.UserClient
             {
                 for (int i = 0; i < 2; i++)
                 {
-                    DotNet4.Utilities.HttpResult result = DoGet("action=itemseach&itemname=" + keywords);
+                    DotNet4.Utilities.HttpResult result = DoGet("action=itemseach&itemname=" + System.Web.HttpUtility.UrlEncode(keywords));
                     if (result.StatusCode == HttpStatusCode.OK)
                     {
                         string userJSON = result.Html.Trim();
@@ -410,6 +410,7 @@ namespace FENLEVIA.UserClient
             }
             catch (System.Exception ex)
             {
+                msg = ex.Message;
                 LogHelper.WriteLog("获取项目列表异常：" + ex.Message);
             }
             return false;
@@ -420,7 +421,7 @@ namespace FENLEVIA.UserClient
             msg = string.Empty;
             try
             {
-                DotNet4.Utilities.HttpResult result = DoGet(string.Format("action=privatelinkjoin&linkcode={0}", linkcode));
+                DotNet4.Utilities.HttpResult result = DoGet(string.Format("action=privatelinkjoin&linkcode={0}", System.Web.HttpUtility.UrlEncode(linkcode)));
                 if (result.StatusCode == HttpStatusCode.OK)
                 {
                     if (result.Html.Trim().ToLower().Equals("success")) return true;
@@ -551,6 +552,7 @@ namespace FENLEVIA.UserClient
             }
             catch (System.Exception ex)
             {
+                msg = ex.Message;
                 LogHelper.WriteLog("PrivateLink_GetList：" + ex.Message);
             }
             return false;

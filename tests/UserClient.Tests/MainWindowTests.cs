@@ -95,6 +95,11 @@ namespace UserClient.Tests
             Ui(() => Field<TextBox>(login, "UserNameBox").Text = "test");
             Assert.Equal("登录失败：用户名或密码错误", Submit(login, "PasswordBox", "wrong", "LoginButton_Click"));
             Ui(() => login.Close());
+
+            // A password with & and + reaches the platform as typed (the seeded user mark).
+            string token = UserAPI.Token, msg;
+            try { Assert.True(new UserAPI().Login("mark", "a1&b2+c3", out msg), msg); }
+            finally { UserAPI.Token = token; }
         }
 
         [Fact]
