@@ -140,7 +140,7 @@ namespace FENLEVIA.UserClient
                         }
                         else
                         {
-                            msg = msg = result.Html.Trim();
+                            msg = result.Html.Trim();
                             return false;
                         }
                     }
@@ -400,8 +400,8 @@ namespace FENLEVIA.UserClient
                     DotNet4.Utilities.HttpResult result = DoGet("action=itemseach&itemname=" + System.Web.HttpUtility.UrlEncode(keywords));
                     if (result.StatusCode == HttpStatusCode.OK)
                     {
-                        string userJSON = result.Html.Trim();
-                        dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(userJSON);
+                        string tableJSON = result.Html.Trim();
+                        dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(tableJSON);
                         return true;
                     }
                     else msg = string.Format("服务器连接失败：[{0}]", result.StatusCode.ToString());
@@ -540,8 +540,8 @@ namespace FENLEVIA.UserClient
                 {
                     if (result.Html.Trim().ToLower().IndexOf("success|") == 0)
                     {
-                        string userJSON = result.Html.Trim().Substring("success|".Length);
-                        dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(userJSON);
+                        string tableJSON = result.Html.Trim().Substring("success|".Length);
+                        dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(tableJSON);
                         return true;
                     }
                     else
@@ -614,8 +614,8 @@ namespace FENLEVIA.UserClient
                 {
                     if (result.Html.Trim().ToLower().IndexOf("success|") == 0)
                     {
-                        string userJSON = result.Html.Trim().Substring("success|".Length);
-                        dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(userJSON);
+                        string tableJSON = result.Html.Trim().Substring("success|".Length);
+                        dataTable = Newtonsoft.Json.JsonConvert.DeserializeObject<System.Data.DataTable>(tableJSON);
                         return true;
                     }
                     else
@@ -644,8 +644,7 @@ namespace FENLEVIA.UserClient
 
             Http.Header.Add("Accept-Encoding: gzip,deflate,sdch");
 
-            DotNet4.Utilities.HttpResult result = http.GetHtml(Http);
-            return result;
+            return http.GetHtml(Http);
         }
 
         private DotNet4.Utilities.HttpResult DoGet(string url, string par)
@@ -663,8 +662,7 @@ namespace FENLEVIA.UserClient
 
             Http.Header.Add("Accept-Encoding: gzip,deflate,sdch");
 
-            DotNet4.Utilities.HttpResult result = http.GetHtml(Http);
-            return result;
+            return http.GetHtml(Http);
         }
 
         /// <summary>
