@@ -22,7 +22,7 @@ namespace FENLEVIA.UserClient
         /// </summary>
         public static void log_init()
         {
-            program_path = Directory.GetCurrentDirectory().ToString() + "\\log\\";    //当前工作目录下的日志文件夹log
+            program_path = Directory.GetCurrentDirectory() + "\\log\\";    //当前工作目录下的日志文件夹log
             if (!Directory.Exists(program_path))
             {
                 Directory.CreateDirectory(program_path);

@@ -44,10 +44,10 @@ namespace FENLEVIA.UserClient
             {
                 try
                 {
-                    System.Diagnostics.Process[] thisProcess0 = System.Diagnostics.Process.GetProcessesByName(AppName);
+                    System.Diagnostics.Process[] thisProcess = System.Diagnostics.Process.GetProcessesByName(AppName);
                     // The list includes this process only when it runs under the name UserClient, so
                     // any further entry means another copy named UserClient is already running.
-                    if (thisProcess0.Length > (System.Diagnostics.Process.GetCurrentProcess().ProcessName == AppName ? 1 : 0))
+                    if (thisProcess.Length > (System.Diagnostics.Process.GetCurrentProcess().ProcessName == AppName ? 1 : 0))
                     {
                         MessageBox.Show("易码客户端正在运行！请先关闭。");
                         return;
