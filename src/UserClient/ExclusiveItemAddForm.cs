@@ -45,7 +45,7 @@ namespace FENLEVIA.UserClient
 			{
 				try
 				{
-					ExclusiveItemAddForm.DelegateForm fun = new DelegateForm(FormDelegateFun);
+					DelegateForm fun = new DelegateForm(FormDelegateFun);
 					this.Invoke(fun, new Object[] { logType, obj });
 				}
 				catch { }
@@ -64,12 +64,10 @@ namespace FENLEVIA.UserClient
 				{
 					try
 					{
-						string text = (string)obj;
-						MyStatusLabel.Text = text;
+						MyStatusLabel.Text = (string)obj;
 					}
-					catch (Exception err)
+					catch
 					{
-						string msg = err.Message;
 					}
 				}
 			}
@@ -112,7 +110,7 @@ namespace FENLEVIA.UserClient
 				// A code that enum lacks prints as the bare number.
 				if (Common.Utils.IsNumber(responseText))
 				{
-					FENLEVIA.Model.APIError.SupplierAPIErrorEnum error = ((FENLEVIA.Model.APIError.SupplierAPIErrorEnum)(Convert.ToInt32(responseText)));
+					FENLEVIA.Model.APIError.SupplierAPIErrorEnum error = (FENLEVIA.Model.APIError.SupplierAPIErrorEnum)Convert.ToInt32(responseText);
 					this.FormDelegateFun("MessageBox", "接入平台通道失败：" + error.ToString());
 				}
 				else if (responseText.Contains("fail|"))

@@ -53,9 +53,8 @@ namespace FENLEVIA.UserClient
                     {
                         this.MyStatusLabel.Text = (string)obj;
                     }
-                    catch (Exception e)
+                    catch
                     {
-                        var s = e.Message;
                     }
                 }
             }

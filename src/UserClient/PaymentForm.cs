@@ -40,12 +40,10 @@ namespace FENLEVIA.UserClient
                 {
                     try
                     {
-                        string log = (string)obj;
-                        this.MyStatusLabel.Text = log;
+                        this.MyStatusLabel.Text = (string)obj;
                     }
-                    catch (Exception e)
+                    catch
                     {
-                        var s = e.Message;
                     }
                 }
             }
